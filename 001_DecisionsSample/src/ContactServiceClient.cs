@@ -399,6 +399,7 @@ namespace Decisions.Sample {
         public ContactServiceWCFClient() {
         }
         
+#if NETFRAMEWORK
         public ContactServiceWCFClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -411,6 +412,7 @@ namespace Decisions.Sample {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
+#endif
         public ContactServiceWCFClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

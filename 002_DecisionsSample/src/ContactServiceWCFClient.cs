@@ -32,6 +32,7 @@ namespace Decisions.Sample
         {
         }
 
+#if NETFRAMEWORK
         public ContactServiceWCFClient(string endpointConfigurationName) :
                 base(endpointConfigurationName)
         {
@@ -47,6 +48,7 @@ namespace Decisions.Sample
         {
         }
 
+#endif
         public ContactServiceWCFClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) :
                 base(binding, remoteAddress)
         {
