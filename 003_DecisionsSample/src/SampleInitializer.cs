@@ -12,11 +12,11 @@ namespace Decisions.Sample
         {
             // A temporary platform licence always passes. Otherwise a module licence named
             // "Decisions.Sample" or "Decisions.Enterprise" is required. A null licence array
-            // throws, and so does a licence whose ModuleName is null.
+            // throws; a licence whose ModuleName is null matches neither name and is passed over.
             if (!isPlatformOnTempLicense 
                 && (moduleLicenses == null 
-                 ||  moduleLicenses.FirstOrDefault(x => x.ModuleName.Equals("Decisions.Sample")
-                 || x.ModuleName.Equals("Decisions.Enterprise")) == null))
+                 ||  moduleLicenses.FirstOrDefault(x => "Decisions.Sample".Equals(x.ModuleName)
+                 || "Decisions.Enterprise".Equals(x.ModuleName)) == null))
                 throw new LicensePolicyExceededException("Your license does not grant access to " + 
                                         "the Enterprise capabilities.  Please contact support " + 
                                         "for a license.");

@@ -19,8 +19,10 @@ namespace Decisions.Sample.Tests
             initializer.ValidateLicenseData(true, null);
             initializer.ValidateLicenseData(false, Licenses("Other.Module", "Decisions.Sample"));
             initializer.ValidateLicenseData(false, Licenses("Decisions.Enterprise"));
+            initializer.ValidateLicenseData(false, Licenses(null, "Decisions.Sample"));
 
             Assert.Throws<LicensePolicyExceededException>(() => initializer.ValidateLicenseData(false, Licenses("Other.Module")));
+            Assert.Throws<LicensePolicyExceededException>(() => initializer.ValidateLicenseData(false, Licenses(new string[] { null })));
             Assert.Throws<LicensePolicyExceededException>(() => initializer.ValidateLicenseData(false, Licenses()));
             Assert.Throws<LicensePolicyExceededException>(() => initializer.ValidateLicenseData(false, null));
         }
