@@ -14,6 +14,7 @@ namespace Decisions.Sample
     public interface IContactService : IBaseEntityService<Contact>
     {
         [OperationContract]
+        [ServiceKnownType(typeof(Contact))]
         void AddContact(AbstractUserContext auc, object entry);
     }
 

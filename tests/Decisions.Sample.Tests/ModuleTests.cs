@@ -1,5 +1,10 @@
+using System;
+using System.Linq;
 using DecisionsFramework;
 using DecisionsFramework.ServiceLayer.Actions;
+using DecisionsFramework.ServiceLayer.Actions.Common;
+using DecisionsFramework.ServiceLayer.Services.Folder;
+using DecisionsFramework.ServiceLayer.Utilities;
 using Xunit;
 
 namespace Decisions.Sample.Tests
@@ -33,6 +38,35 @@ namespace Decisions.Sample.Tests
             BaseActionType[] actions = new Contact("ContactListFolder").GetActions(null, new EntityActionType[0]);
 
             Assert.Empty(actions);
+        }
+
+        [Fact]
+        public void AddContactInFolder()
+        {
+            AbstractUserContext userContext = new SessionUserContext { UserID = "admin" };
+            ContactService service = new ContactService();
+            service.Initialize();
+
+            BaseActionType[] actions = service.GetCreateMethods(new Folder { FolderID = "ContactListFolder" }, userContext);
+
+            EditObjectAction addContact = Assert.IsType<EditObjectAction>(Assert.Single(actions));
+            Assert.Equal("Add Contact", addContact.Name);
+            Contact contact = Assert.IsType<Contact>(addContact.ObjectToEdit);
+            Assert.Equal("ContactListFolder", contact.EntityFolderID);
+
+            contact.ContactName = "Ada " + Guid.NewGuid();
+            contact.Address = "12 Analytical Row";
+            contact.Phone = "555-0100";
+            addContact.Submit(userContext, contact);
+
+            Contact stored = service.GetByFolderID(userContext, "ContactListFolder").Single(c => c.ContactName == contact.ContactName);
+            Assert.NotNull(stored.ContactId);
+            Assert.Equal("12 Analytical Row", stored.Address);
+            Assert.Equal("555-0100", stored.Phone);
+
+            int rows = service.GetAll(userContext).Length;
+            Assert.Throws<InvalidCastException>(() => addContact.Submit(userContext, "not a contact"));
+            Assert.Equal(rows, service.GetAll(userContext).Length);
         }
     }
 }

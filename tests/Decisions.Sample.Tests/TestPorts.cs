@@ -1,0 +1,24 @@
+using System.Net;
+using System.Net.Sockets;
+using Xunit;
+
+// The tests share the platform's in-memory tables, folders and Console.Error: run them one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Decisions.Sample.Tests
+{
+    internal static class TestPorts
+    {
+        /// <summary>
+        /// A base URL on a loopback port that nothing listens on now.
+        /// </summary>
+        public static string FreeBaseUrl()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return "http://127.0.0.1:" + port + "/";
+        }
+    }
+}
