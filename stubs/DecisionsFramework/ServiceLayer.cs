@@ -80,9 +80,11 @@ namespace DecisionsFramework.ServiceLayer
         private static readonly FieldInfo[] searchFields =
             fields.Where(f => f.IsDefined(typeof(ORMFieldAttribute)) && f.FieldType == typeof(string)).ToArray();
 
+        private static readonly string tableName = typeof(T).GetCustomAttribute<ORMEntityAttribute>().TableName;
+
         private static ConcurrentDictionary<string, object> Table
         {
-            get { return InMemoryTableStore.GetTable(typeof(T).GetCustomAttribute<ORMEntityAttribute>().TableName); }
+            get { return InMemoryTableStore.GetTable(tableName); }
         }
 
         public SessionUserContext GetSessionUserContext(string userId, string password)

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Threading.Tasks;
@@ -15,22 +14,12 @@ namespace Decisions.Sample.Tests
         [Fact]
         public void StartRefusesWithoutLicence()
         {
-            string baseUrl = TestPorts.FreeBaseUrl();
-            TextWriter stderr = Console.Error;
-            StringWriter captured = new StringWriter();
-            Console.SetError(captured);
-            int exitCode;
-            try
-            {
-                exitCode = SampleHost.Main(new[] { baseUrl });
-            }
-            finally
-            {
-                Console.SetError(stderr);
-            }
+            string baseUrl = TestHelpers.FreeBaseUrl();
+            int exitCode = 0;
+            string error = TestHelpers.CapturedError(() => exitCode = SampleHost.Main(new[] { baseUrl }));
 
             Assert.NotEqual(0, exitCode);
-            Assert.Contains("Your license does not grant access", captured.ToString());
+            Assert.Contains("Your license does not grant access", error);
             Uri url = new Uri(baseUrl);
             Assert.Throws<SocketException>(() => new TcpClient().Connect(url.Host, url.Port));
         }
@@ -38,7 +27,7 @@ namespace Decisions.Sample.Tests
         [Fact]
         public async Task StartServesAndInitializesContactService()
         {
-            string baseUrl = TestPorts.FreeBaseUrl();
+            string baseUrl = TestHelpers.FreeBaseUrl();
             await using WebApplication host = SampleHost.Start(baseUrl);
 
             using HttpClient http = new HttpClient();

@@ -1,7 +1,6 @@
 extern alias NetClient;
 
 using System;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using DecisionsFramework;
@@ -18,7 +17,7 @@ namespace Decisions.Sample.Tests
         [Fact]
         public async Task ClientCallsTheServedModule()
         {
-            string baseUrl = TestPorts.FreeBaseUrl();
+            string baseUrl = TestHelpers.FreeBaseUrl();
             await using WebApplication host = SampleHost.Start(baseUrl);
             ServiceClientFactory.BaseUrl = baseUrl;
             Client.ContactServiceClient client = new Client.ContactServiceClient();
@@ -51,20 +50,10 @@ namespace Decisions.Sample.Tests
         [Fact]
         public void FailedCallIsLoggedAndRethrown()
         {
-            Client.ContactServiceClient client = new Client.ContactServiceClient { Url = TestPorts.FreeBaseUrl() + "ContactService" };
-            TextWriter stderr = Console.Error;
-            StringWriter captured = new StringWriter();
-            Console.SetError(captured);
-            try
-            {
-                Assert.ThrowsAny<Exception>(() => client.GetGuestUserContext());
-            }
-            finally
-            {
-                Console.SetError(stderr);
-            }
+            Client.ContactServiceClient client = new Client.ContactServiceClient { Url = TestHelpers.FreeBaseUrl() + "ContactService" };
+            string error = TestHelpers.CapturedError(() => Assert.ThrowsAny<Exception>(() => client.GetGuestUserContext()));
 
-            Assert.Contains("[ContactServiceClient] ERROR [CLIENT] [GetGuestUserContext] error calling", captured.ToString());
+            Assert.Contains("[ContactServiceClient] ERROR [CLIENT] [GetGuestUserContext] error calling", error);
         }
     }
 }

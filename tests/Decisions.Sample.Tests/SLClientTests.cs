@@ -18,7 +18,7 @@ namespace Decisions.Sample.Tests
         [Fact]
         public async Task BeginEndClientCallsTheServedModule()
         {
-            string baseUrl = TestPorts.FreeBaseUrl();
+            string baseUrl = TestHelpers.FreeBaseUrl();
             await using WebApplication host = SampleHost.Start(baseUrl);
             DecisionsFramework.SL.ServiceClientFactory.BaseUrl = baseUrl;
             Client.ContactServiceClient client = new Client.ContactServiceClient();
@@ -49,7 +49,7 @@ namespace Decisions.Sample.Tests
         [Fact]
         public async Task WcfClientOpensCallsAndCloses()
         {
-            string baseUrl = TestPorts.FreeBaseUrl();
+            string baseUrl = TestHelpers.FreeBaseUrl();
             await using WebApplication host = SampleHost.Start(baseUrl);
             Client.ContactServiceWCFClient client = new Client.ContactServiceWCFClient(new BasicHttpBinding(), new EndpointAddress(baseUrl + "ContactService"));
 

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using Xunit;
@@ -7,7 +9,7 @@ using Xunit;
 
 namespace Decisions.Sample.Tests
 {
-    internal static class TestPorts
+    internal static class TestHelpers
     {
         /// <summary>
         /// A base URL on a loopback port that nothing listens on now.
@@ -19,6 +21,25 @@ namespace Decisions.Sample.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return "http://127.0.0.1:" + port + "/";
+        }
+
+        /// <summary>
+        /// What the action writes to standard error.
+        /// </summary>
+        public static string CapturedError(Action action)
+        {
+            TextWriter stderr = Console.Error;
+            StringWriter captured = new StringWriter();
+            Console.SetError(captured);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Console.SetError(stderr);
+            }
+            return captured.ToString();
         }
     }
 }
