@@ -89,10 +89,13 @@ namespace Decisions.Sample {
             try {
                 log.LogDebug((object)null, ("[CLIENT] [GetSessionUserContext] calling"));
                 DecisionsFramework.ClientsProfiler.CallingApi(startMessageID);
-                return  client.GetSessionUserContext(userId, password);
+                DecisionsFramework.ServiceLayer.Utilities.SessionUserContext result =  client.GetSessionUserContext(userId, password);
+                ((System.ServiceModel.ICommunicationObject)client).Close();
+                return result;
             }
             catch (System.Exception err) {
                 log.LogError((object)null, err, ("[CLIENT] [GetSessionUserContext] error calling"));
+                ((System.ServiceModel.ICommunicationObject)client).Abort();
                 throw;
             }
             finally {
@@ -110,10 +113,13 @@ namespace Decisions.Sample {
             try {
                 log.LogDebug((object)null, ("[CLIENT] [GetPasswordUserContext] calling"));
                 DecisionsFramework.ClientsProfiler.CallingApi(startMessageID);
-                return  client.GetPasswordUserContext(userId, password);
+                DecisionsFramework.ServiceLayer.Utilities.PasswordCredentialsUserContext result =  client.GetPasswordUserContext(userId, password);
+                ((System.ServiceModel.ICommunicationObject)client).Close();
+                return result;
             }
             catch (System.Exception err) {
                 log.LogError((object)null, err, ("[CLIENT] [GetPasswordUserContext] error calling"));
+                ((System.ServiceModel.ICommunicationObject)client).Abort();
                 throw;
             }
             finally {
@@ -131,10 +137,13 @@ namespace Decisions.Sample {
             try {
                 log.LogDebug((object)null, ("[CLIENT] [GetGuestUserContext] calling"));
                 DecisionsFramework.ClientsProfiler.CallingApi(startMessageID);
-                return  client.GetGuestUserContext();
+                DecisionsFramework.ServiceLayer.Utilities.GuestUserContext result =  client.GetGuestUserContext();
+                ((System.ServiceModel.ICommunicationObject)client).Close();
+                return result;
             }
             catch (System.Exception err) {
                 log.LogError((object)null, err, ("[CLIENT] [GetGuestUserContext] error calling"));
+                ((System.ServiceModel.ICommunicationObject)client).Abort();
                 throw;
             }
             finally {
@@ -152,10 +161,13 @@ namespace Decisions.Sample {
             try {
                 log.LogDebug((object)null, ("[CLIENT] [Exists] calling"));
                 DecisionsFramework.ClientsProfiler.CallingApi(startMessageID);
-                return  client.Exists(userContext, id);
+                bool result =  client.Exists(userContext, id);
+                ((System.ServiceModel.ICommunicationObject)client).Close();
+                return result;
             }
             catch (System.Exception err) {
                 log.LogError((object)null, err, ("[CLIENT] [Exists] error calling"));
+                ((System.ServiceModel.ICommunicationObject)client).Abort();
                 throw;
             }
             finally {
@@ -173,10 +185,13 @@ namespace Decisions.Sample {
             try {
                 log.LogDebug((object)null, ("[CLIENT] [GetByFolderID] calling"));
                 DecisionsFramework.ClientsProfiler.CallingApi(startMessageID);
-                return  client.GetByFolderID(userContext, folderID);
+                Contact[] result =  client.GetByFolderID(userContext, folderID);
+                ((System.ServiceModel.ICommunicationObject)client).Close();
+                return result;
             }
             catch (System.Exception err) {
                 log.LogError((object)null, err, ("[CLIENT] [GetByFolderID] error calling"));
+                ((System.ServiceModel.ICommunicationObject)client).Abort();
                 throw;
             }
             finally {
@@ -194,10 +209,13 @@ namespace Decisions.Sample {
             try {
                 log.LogDebug((object)null, ("[CLIENT] [GetByID] calling"));
                 DecisionsFramework.ClientsProfiler.CallingApi(startMessageID);
-                return  client.GetByID(userContext, id);
+                Contact result =  client.GetByID(userContext, id);
+                ((System.ServiceModel.ICommunicationObject)client).Close();
+                return result;
             }
             catch (System.Exception err) {
                 log.LogError((object)null, err, ("[CLIENT] [GetByID] error calling"));
+                ((System.ServiceModel.ICommunicationObject)client).Abort();
                 throw;
             }
             finally {
@@ -215,10 +233,13 @@ namespace Decisions.Sample {
             try {
                 log.LogDebug((object)null, ("[CLIENT] [GetAll] calling"));
                 DecisionsFramework.ClientsProfiler.CallingApi(startMessageID);
-                return  client.GetAll(userContext);
+                Contact[] result =  client.GetAll(userContext);
+                ((System.ServiceModel.ICommunicationObject)client).Close();
+                return result;
             }
             catch (System.Exception err) {
                 log.LogError((object)null, err, ("[CLIENT] [GetAll] error calling"));
+                ((System.ServiceModel.ICommunicationObject)client).Abort();
                 throw;
             }
             finally {
@@ -237,9 +258,11 @@ namespace Decisions.Sample {
                 log.LogDebug((object)null, ("[CLIENT] [Save] calling"));
                 DecisionsFramework.ClientsProfiler.CallingApi(startMessageID);
                 client.Save(userContext, entity);
+                ((System.ServiceModel.ICommunicationObject)client).Close();
             }
             catch (System.Exception err) {
                 log.LogError((object)null, err, ("[CLIENT] [Save] error calling"));
+                ((System.ServiceModel.ICommunicationObject)client).Abort();
                 throw;
             }
             finally {
@@ -258,9 +281,11 @@ namespace Decisions.Sample {
                 log.LogDebug((object)null, ("[CLIENT] [Delete] calling"));
                 DecisionsFramework.ClientsProfiler.CallingApi(startMessageID);
                 client.Delete(userContext, id);
+                ((System.ServiceModel.ICommunicationObject)client).Close();
             }
             catch (System.Exception err) {
                 log.LogError((object)null, err, ("[CLIENT] [Delete] error calling"));
+                ((System.ServiceModel.ICommunicationObject)client).Abort();
                 throw;
             }
             finally {
@@ -278,10 +303,13 @@ namespace Decisions.Sample {
             try {
                 log.LogDebug((object)null, ("[CLIENT] [Search] calling"));
                 DecisionsFramework.ClientsProfiler.CallingApi(startMessageID);
-                return  client.Search(userContext, searchFor, matchType);
+                Contact[] result =  client.Search(userContext, searchFor, matchType);
+                ((System.ServiceModel.ICommunicationObject)client).Close();
+                return result;
             }
             catch (System.Exception err) {
                 log.LogError((object)null, err, ("[CLIENT] [Search] error calling"));
+                ((System.ServiceModel.ICommunicationObject)client).Abort();
                 throw;
             }
             finally {
@@ -300,9 +328,11 @@ namespace Decisions.Sample {
                 log.LogDebug((object)null, ("[CLIENT] [AddContact] calling"));
                 DecisionsFramework.ClientsProfiler.CallingApi(startMessageID);
                 client.AddContact(auc, entry);
+                ((System.ServiceModel.ICommunicationObject)client).Close();
             }
             catch (System.Exception err) {
                 log.LogError((object)null, err, ("[CLIENT] [AddContact] error calling"));
+                ((System.ServiceModel.ICommunicationObject)client).Abort();
                 throw;
             }
             finally {

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
+using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using Xunit;
 
@@ -21,6 +23,16 @@ namespace Decisions.Sample.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return "http://127.0.0.1:" + port + "/";
+        }
+
+        /// <summary>
+        /// How many connections to the port of baseUrl are still open.
+        /// </summary>
+        public static int OpenConnections(string baseUrl)
+        {
+            int port = new Uri(baseUrl).Port;
+            return IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections()
+                .Count(c => c.RemoteEndPoint.Port == port && c.State == TcpState.Established);
         }
 
         /// <summary>
