@@ -107,11 +107,14 @@ namespace Decisions.Sample {
 				log.LogDebug(null, "[CLIENT] [GetSessionUserContext] calling");
 				DecisionsFramework.ClientsProfiler.CallingApi(_callsHistory);
 				var asyncResult = _channel.BeginGetSessionUserContext(userId, password, null, null);
-				return _channel.EndGetSessionUserContext(asyncResult);
+				var result = _channel.EndGetSessionUserContext(asyncResult);
+				((System.ServiceModel.ICommunicationObject)_channel).Close();
+				return result;
 			}
 			catch (Exception ex)
 			{				
 				log.LogError(null, ex, "[CLIENT] [GetSessionUserContext] error calling");
+				((System.ServiceModel.ICommunicationObject)_channel).Abort();
 				throw;
 			}
 			finally
@@ -141,11 +144,14 @@ namespace Decisions.Sample {
 				log.LogDebug(null, "[CLIENT] [GetPasswordUserContext] calling");
 				DecisionsFramework.ClientsProfiler.CallingApi(_callsHistory);
 				var asyncResult = _channel.BeginGetPasswordUserContext(userId, password, null, null);
-				return _channel.EndGetPasswordUserContext(asyncResult);
+				var result = _channel.EndGetPasswordUserContext(asyncResult);
+				((System.ServiceModel.ICommunicationObject)_channel).Close();
+				return result;
 			}
 			catch (Exception ex)
 			{				
 				log.LogError(null, ex, "[CLIENT] [GetPasswordUserContext] error calling");
+				((System.ServiceModel.ICommunicationObject)_channel).Abort();
 				throw;
 			}
 			finally
@@ -175,11 +181,14 @@ namespace Decisions.Sample {
 				log.LogDebug(null, "[CLIENT] [GetGuestUserContext] calling");
 				DecisionsFramework.ClientsProfiler.CallingApi(_callsHistory);
 				var asyncResult = _channel.BeginGetGuestUserContext(null, null);
-				return _channel.EndGetGuestUserContext(asyncResult);
+				var result = _channel.EndGetGuestUserContext(asyncResult);
+				((System.ServiceModel.ICommunicationObject)_channel).Close();
+				return result;
 			}
 			catch (Exception ex)
 			{				
 				log.LogError(null, ex, "[CLIENT] [GetGuestUserContext] error calling");
+				((System.ServiceModel.ICommunicationObject)_channel).Abort();
 				throw;
 			}
 			finally
@@ -209,11 +218,14 @@ namespace Decisions.Sample {
 				log.LogDebug(null, "[CLIENT] [Exists] calling");
 				DecisionsFramework.ClientsProfiler.CallingApi(_callsHistory);
 				var asyncResult = _channel.BeginExists(userContext, id, null, null);
-				return _channel.EndExists(asyncResult);
+				var result = _channel.EndExists(asyncResult);
+				((System.ServiceModel.ICommunicationObject)_channel).Close();
+				return result;
 			}
 			catch (Exception ex)
 			{				
 				log.LogError(null, ex, "[CLIENT] [Exists] error calling");
+				((System.ServiceModel.ICommunicationObject)_channel).Abort();
 				throw;
 			}
 			finally
@@ -243,11 +255,14 @@ namespace Decisions.Sample {
 				log.LogDebug(null, "[CLIENT] [GetByFolderID] calling");
 				DecisionsFramework.ClientsProfiler.CallingApi(_callsHistory);
 				var asyncResult = _channel.BeginGetByFolderID(userContext, folderID, null, null);
-				return _channel.EndGetByFolderID(asyncResult);
+				var result = _channel.EndGetByFolderID(asyncResult);
+				((System.ServiceModel.ICommunicationObject)_channel).Close();
+				return result;
 			}
 			catch (Exception ex)
 			{				
 				log.LogError(null, ex, "[CLIENT] [GetByFolderID] error calling");
+				((System.ServiceModel.ICommunicationObject)_channel).Abort();
 				throw;
 			}
 			finally
@@ -277,11 +292,14 @@ namespace Decisions.Sample {
 				log.LogDebug(null, "[CLIENT] [GetByID] calling");
 				DecisionsFramework.ClientsProfiler.CallingApi(_callsHistory);
 				var asyncResult = _channel.BeginGetByID(userContext, id, null, null);
-				return _channel.EndGetByID(asyncResult);
+				var result = _channel.EndGetByID(asyncResult);
+				((System.ServiceModel.ICommunicationObject)_channel).Close();
+				return result;
 			}
 			catch (Exception ex)
 			{				
 				log.LogError(null, ex, "[CLIENT] [GetByID] error calling");
+				((System.ServiceModel.ICommunicationObject)_channel).Abort();
 				throw;
 			}
 			finally
@@ -311,11 +329,14 @@ namespace Decisions.Sample {
 				log.LogDebug(null, "[CLIENT] [GetAll] calling");
 				DecisionsFramework.ClientsProfiler.CallingApi(_callsHistory);
 				var asyncResult = _channel.BeginGetAll(userContext, null, null);
-				return _channel.EndGetAll(asyncResult);
+				var result = _channel.EndGetAll(asyncResult);
+				((System.ServiceModel.ICommunicationObject)_channel).Close();
+				return result;
 			}
 			catch (Exception ex)
 			{				
 				log.LogError(null, ex, "[CLIENT] [GetAll] error calling");
+				((System.ServiceModel.ICommunicationObject)_channel).Abort();
 				throw;
 			}
 			finally
@@ -346,11 +367,13 @@ namespace Decisions.Sample {
 				DecisionsFramework.ClientsProfiler.CallingApi(_callsHistory);
 				var asyncResult = _channel.BeginSave(userContext, entity, null, null);
 				_channel.EndSave(asyncResult);
+				((System.ServiceModel.ICommunicationObject)_channel).Close();
 				return;
 			}
 			catch (Exception ex)
 			{				
 				log.LogError(null, ex, "[CLIENT] [Save] error calling");
+				((System.ServiceModel.ICommunicationObject)_channel).Abort();
 				throw;
 			}
 			finally
@@ -381,11 +404,13 @@ namespace Decisions.Sample {
 				DecisionsFramework.ClientsProfiler.CallingApi(_callsHistory);
 				var asyncResult = _channel.BeginDelete(userContext, id, null, null);
 				_channel.EndDelete(asyncResult);
+				((System.ServiceModel.ICommunicationObject)_channel).Close();
 				return;
 			}
 			catch (Exception ex)
 			{				
 				log.LogError(null, ex, "[CLIENT] [Delete] error calling");
+				((System.ServiceModel.ICommunicationObject)_channel).Abort();
 				throw;
 			}
 			finally
@@ -415,11 +440,14 @@ namespace Decisions.Sample {
 				log.LogDebug(null, "[CLIENT] [Search] calling");
 				DecisionsFramework.ClientsProfiler.CallingApi(_callsHistory);
 				var asyncResult = _channel.BeginSearch(userContext, searchFor, matchType, null, null);
-				return _channel.EndSearch(asyncResult);
+				var result = _channel.EndSearch(asyncResult);
+				((System.ServiceModel.ICommunicationObject)_channel).Close();
+				return result;
 			}
 			catch (Exception ex)
 			{				
 				log.LogError(null, ex, "[CLIENT] [Search] error calling");
+				((System.ServiceModel.ICommunicationObject)_channel).Abort();
 				throw;
 			}
 			finally
@@ -450,11 +478,13 @@ namespace Decisions.Sample {
 				DecisionsFramework.ClientsProfiler.CallingApi(_callsHistory);
 				var asyncResult = _channel.BeginAddContact(auc, entry, null, null);
 				_channel.EndAddContact(asyncResult);
+				((System.ServiceModel.ICommunicationObject)_channel).Close();
 				return;
 			}
 			catch (Exception ex)
 			{				
 				log.LogError(null, ex, "[CLIENT] [AddContact] error calling");
+				((System.ServiceModel.ICommunicationObject)_channel).Abort();
 				throw;
 			}
 			finally

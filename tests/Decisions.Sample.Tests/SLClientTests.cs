@@ -44,6 +44,8 @@ namespace Decisions.Sample.Tests
 
             client.Delete(session, saved.ContactId);
             Assert.False(client.Exists(session, saved.ContactId));
+            Assert.ThrowsAny<Exception>(() => client.AddContact(session, "not a contact"));
+            Assert.Equal(0, TestHelpers.OpenConnections(baseUrl));
         }
 
         [Fact]
